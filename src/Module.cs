@@ -73,26 +73,26 @@ class Module
     public static int getCoinPriceInt(int index)
     {
         int number = 0;
-        // Index 1 maps to the amount index 0 maps to in getCoinPriceStr, so the two methods are
-        // shifted by one. Index 0 or any other unlisted index returns 0.
+        // Valid indices are 0 to 5, as in getCoinPriceStr, so each index gives the amount its label
+        // shows. Any other index returns 0.
         switch (index)
         {
-            case 1:
+            case 0:
                 number = 10000;
                 break;
-            case 2:
+            case 1:
                 number = 20000;
                 break;
-            case 3:
+            case 2:
                 number = 40000;
                 break;
-            case 4:
+            case 3:
                 number = 60000;
                 break;
-            case 5:
+            case 4:
                 number = 100000;
                 break;
-            case 6:
+            case 5:
                 number = 200000;
                 break;
         }
