@@ -13,7 +13,7 @@ class Module
         // construction afterwards cannot stop the continue callback. Requires InitAndroidCustomAPI
         // to have run first, or instance is null.
         AndroidCustomAPI.instance.OnRewardCall(adtype);
-        AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist");
+        using AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist");
     }
 
     public static void isAdShowFailed()
