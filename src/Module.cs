@@ -112,9 +112,8 @@ class Module
         AndroidJNIHelper.debug = false;
         using (AndroidJavaClass cls = new AndroidJavaClass("com.mitavio.kuar.business.AdBusiness"))
         {
-            object[] param = new object[] { tag };
             // The tag is passed through to the native isVideoReady as its only argument.
-            return cls.CallStatic<bool>("isVideoReady", param);
+            return cls.CallStatic<bool>("isVideoReady", tag);
         }
     }
 
