@@ -19,7 +19,7 @@ class Module
     public static void isAdShowFailed()
     {
         Debug.Log("qq  isAdShowFailed");
-        AndroidJavaObject jo = new AndroidJavaObject("com.mitavio.kuar.business.AdBusiness");
+        using AndroidJavaObject jo = new AndroidJavaObject("com.mitavio.kuar.business.AdBusiness");
         jo.CallStatic("showIAd");
     }
 
@@ -37,7 +37,7 @@ class Module
     public static void isAdShowWin()
     {
         Debug.Log("qq, kyxShowBanner");
-        AndroidJavaObject jo = new AndroidJavaObject("com.mitavio.kuar.business.AdBusiness");
+        using AndroidJavaObject jo = new AndroidJavaObject("com.mitavio.kuar.business.AdBusiness");
         jo.CallStatic("showBAd");
     }
 
@@ -123,7 +123,7 @@ class Module
     public static void isRemoveAds()
     {
         Debug.Log("xxz, RemoveAds");
-        AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist");
+        using AndroidJavaObject jo = new AndroidJavaObject("com.studio.shell.assist.SDKAssist");
         jo.CallStatic("onNoAd");
     }
 }
